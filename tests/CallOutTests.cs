@@ -1,13 +1,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Reflection;
 using System.Web;
-using System.Web.SessionState;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
-using Ramco.VW.RT.State;
+using mpmodmp_.Example;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
 
@@ -22,24 +20,14 @@ namespace mpmodmp_.Tests
                 yield return new object[] { sName };
         }
 
-        // The callout class for a screen, created by its name as the framework loads it.
-        private static IIlboCallOut Create(string sName)
-        {
-            return (IIlboCallOut)Activator.CreateInstance(Assembly.Load("mpmodmp").GetType("mpmodmp_." + sName, true));
-        }
-
         [Theory, MemberData(nameof(Classes))]
         public void FillMessageObject_RecordsOneEntryInTheSessionMessageList(string sName)
         {
-            IIlboCallOut oCallOut = Create(sName);
+            IIlboCallOut oCallOut = Program.Load(sName);
             MethodInfo oFill = oCallOut.GetType().GetMethod("FillMessageObject");
             SessionManager oManager = new SessionManager();
-            HttpContext oContext = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(oContext, new HttpSessionStateContainer("test", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            oContext.Session["SessionManager"] = oManager;
             List<string[]> entries = ((MessageList)oManager.GetMessageObject()).Entries;
-            HttpContext.Current = oContext;
+            HttpContext.Current = Program.NewRequest(oManager);
             try
             {
                 oFill.Invoke(oCallOut, new object[] { "GetControl(sControlID = \"c\")", "ILBO0004", "failed" });
