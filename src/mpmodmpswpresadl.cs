@@ -2482,7 +2482,7 @@ using Plf.Ramco.WebCallout.Interface;
 					// below, so the message is dropped without any sign.
 					ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 					IMessage IMsg = ISManager.GetMessageObject();
-					// The method label, the error code and the exception text go into the entry in
+					// The error code, the exception text and the method label go into the entry in
 					// that order. The closing "5" is passed the same way by every caller in this
 					// class.
 					IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
