@@ -2192,7 +2192,7 @@ namespace mpmodmp_ {
                 ISessionManager objSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
                 // The message list comes from the session manager held in session state, so
                 // messages are kept per session.
-                IMessage objMessage = (IMessage)objSessionManager.GetMessageObject();
+                IMessage objMessage = objSessionManager.GetMessageObject();
                 // The code, message text and method label vary by caller. The string.Empty and "5"
                 // arguments are the same on every call.
                 objMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
