@@ -38,9 +38,7 @@ namespace mpmodmp_
 
                     try
                     {
-                        IControl pvControl = null;
-
-                        return pvControl;
+                        return null;
                     }
                     catch (Exception exx)
                     {
@@ -67,9 +65,7 @@ namespace mpmodmp_
 
                     try
                     {
-                        string rvalue = "";
-
-                        return rvalue;
+                        return "";
                     }
                     catch (Exception exx)
                     {
@@ -140,9 +136,7 @@ namespace mpmodmp_
 
                     try
                     {
-                        IGlobalVariable pvGlobalVar = null;
-
-                        return pvGlobalVar;
+                        return null;
                     }
                     catch (Exception exx)
                     {
@@ -198,9 +192,7 @@ namespace mpmodmp_
                     {
                         // One instance is reported by default. A caller that loops over instances
                         // therefore runs once rather than zero times.
-                        long rValue = 1;
-
-                        return rValue;
+                        return 1;
                     }
                     catch (Exception exx)
                     {
@@ -350,9 +342,7 @@ namespace mpmodmp_
 
                     try
                     {
-                        string rtURL = "";
-
-                        return rtURL;
+                        return "";
                     }
                     catch (Exception exx)
                     {
@@ -406,9 +396,7 @@ namespace mpmodmp_
                         // A boxed true is returned for every context name, whereas
                         // GetContextValue_Start and its siblings return null. Code that tests this
                         // result against null sees a value here.
-                        Object rValue = true;
-
-                        return rValue;
+                        return true;
 
                     }
                     catch (Exception exx)
@@ -1005,9 +993,7 @@ namespace mpmodmp_
             {
                 // Returning null from the start hook leaves the control lookup to the framework's
                 // normal path.
-                IControl pvControl = null;
-
-                return pvControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1028,9 +1014,7 @@ namespace mpmodmp_
 
             try
             {
-                IControl pvControl = null;
-
-                return pvControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1058,9 +1042,7 @@ namespace mpmodmp_
 
             try
             {
-                IControl pvControl = null;
-
-                return pvControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1081,9 +1063,7 @@ namespace mpmodmp_
 
             try
             {
-                IControl pvControl = null;
-
-                return pvControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1110,9 +1090,7 @@ namespace mpmodmp_
             {
                 // The error handler also returns null, so no substitute control is supplied after
                 // a failure.
-                IControl pvControl = null;
-
-                return pvControl;
+                return null;
             }
             catch (Exception exxO)
             {
@@ -1134,9 +1112,7 @@ namespace mpmodmp_
 
             try
             {
-                IControl pvControl = null;
-
-                return pvControl;
+                return null;
             }
             catch (Exception exxO)
             {
@@ -1172,9 +1148,7 @@ namespace mpmodmp_
             // An empty string is returned by default from the data item hooks.
             try
             {
-                string rvalue = "";
-
-                return rvalue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1197,9 +1171,7 @@ namespace mpmodmp_
 
             try
             {
-                string rvalue = "";
-
-                return rvalue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1227,9 +1199,7 @@ namespace mpmodmp_
 
             try
             {
-                string rvalue = "";
-
-                return rvalue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1252,9 +1222,7 @@ namespace mpmodmp_
 
             try
             {
-                string rvalue = "";
-
-                return rvalue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1283,9 +1251,7 @@ namespace mpmodmp_
 
             try
             {
-                string rvalue = "";
-
-                return rvalue;
+                return "";
             }
             catch (Exception exxO)
             {
@@ -1308,9 +1274,7 @@ namespace mpmodmp_
 
             try
             {
-                string rvalue = "";
-
-                return rvalue;
+                return "";
             }
             catch (Exception exxO)
             {
@@ -1342,9 +1306,7 @@ namespace mpmodmp_
             {
                 // All GetDataItemInstances hooks default to one instance, matching
                 // GetDataItemInstances.
-                long rValue = 1;
-
-                return rValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1364,9 +1326,7 @@ namespace mpmodmp_
 
             try
             {
-                long rValue = 1;
-
-                return rValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1393,9 +1353,7 @@ namespace mpmodmp_
 
             try
             {
-                long rValue = 1;
-
-                return rValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1417,9 +1375,7 @@ namespace mpmodmp_
 
             try
             {
-                long rValue = 1;
-
-                return rValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1447,9 +1403,7 @@ namespace mpmodmp_
 
             try
             {
-                long rValue = 1;
-
-                return rValue;
+                return 1;
             }
             catch (Exception exxO)
             {
@@ -1471,9 +1425,7 @@ namespace mpmodmp_
 
             try
             {
-                long rValue = 1;
-
-                return rValue;
+                return 1;
             }
             catch (Exception exxO)
             {
@@ -1656,9 +1608,7 @@ namespace mpmodmp_
             try
             {
                 // A null global variable is returned, so no variable is supplied by this hook.
-                IGlobalVariable pvGlobalVar = null;
-
-                return pvGlobalVar;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1679,9 +1629,7 @@ namespace mpmodmp_
 
             try
             {
-                IGlobalVariable pvGlobalVar = null;
-
-                return pvGlobalVar;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2842,9 +2790,7 @@ namespace mpmodmp_
             try
             {
                 // A null context value is returned from this hook.
-                object rValue = null;
-
-                return rValue;
+                return null;
 
             }
             catch (Exception exx)
@@ -2866,9 +2812,7 @@ namespace mpmodmp_
 
             try
             {
-                object rValue = null;
-
-                return rValue;
+                return null;
 
             }
             catch (Exception exx)
@@ -2895,9 +2839,7 @@ namespace mpmodmp_
 
             try
             {
-                object rValue = null;
-
-                return rValue;
+                return null;
 
             }
             catch (Exception exx)
@@ -2919,9 +2861,7 @@ namespace mpmodmp_
 
             try
             {
-                object rValue = null;
-
-                return rValue;
+                return null;
 
             }
             catch (Exception exx)
@@ -2949,9 +2889,7 @@ namespace mpmodmp_
 
             try
             {
-                object rValue = null;
-
-                return rValue;
+                return null;
 
             }
             catch (Exception exx)
@@ -2974,9 +2912,7 @@ namespace mpmodmp_
 
             try
             {
-                object rValue = null;
-
-                return rValue;
+                return null;
 
             }
             catch (Exception exx)
@@ -3382,9 +3318,7 @@ namespace mpmodmp_
             try
             {
                 // An empty URL is returned by default from the display URL hook.
-                string rtURL = "";
-
-                return rtURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -3408,9 +3342,7 @@ namespace mpmodmp_
 
             try
             {
-                string rtURL = "";
-
-                return rtURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -3431,9 +3363,7 @@ namespace mpmodmp_
 
             try
             {
-                string rtURL = "";
-
-                return rtURL;
+                return "";
             }
             catch (Exception exx)
             {

@@ -1893,10 +1893,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess1_Start_return = true;
-
-           
-                return PreProcess1_Start_return;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1910,10 +1907,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess1_Start_return = true;
-
-                
-                return PreProcess1_Start_return;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1929,10 +1923,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess1_End_return = true;
-
-               
-                return PreProcess1_End_return;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1946,10 +1937,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess1_End_return = true;
-
-                
-                return PreProcess1_End_return;
+                return true;
             }
             catch (Exception ex)
             {
@@ -1963,10 +1951,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess1_ErrHdlr_return = true;
-
-                
-                return PreProcess1_ErrHdlr_return;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1979,10 +1964,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess1_ErrHdlr_return = true;
-
-               
-                return PreProcess1_ErrHdlr_return;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1995,10 +1977,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess2_Start_return = true;
-
-               
-                return PreProcess2_Start_return;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2012,10 +1991,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess2_Start_return = true;
-
-               
-                return PreProcess2_Start_return;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2035,10 +2011,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess2_After_ExecuteService_return = true;
-
-              
-                return PreProcess2_After_ExecuteService_return;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2052,10 +2025,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess2_After_ExecuteService_return = true;
-
-             
-                return PreProcess2_After_ExecuteService_return;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2069,10 +2039,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess2_End_return = true;
-
-              
-                return PreProcess2_End_return;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2086,10 +2053,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess2_End_return = true;
-
-              
-                return PreProcess2_End_return;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2103,10 +2067,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess2_ErrHdlr_return = true;
-
-            
-                return PreProcess2_ErrHdlr_return;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2119,10 +2080,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess2_ErrHdlr_return = true;
-
-             
-                return PreProcess2_ErrHdlr_return;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2135,10 +2093,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess3_Start_return = true;
-
-               
-                return PreProcess3_Start_return; 
+                return true;
             }
             catch (Exception ex)
             {
@@ -2152,10 +2107,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess3_Start_return = true;
-
-               
-                return PreProcess3_Start_return; 
+                return true;
             }
             catch (Exception ex)
             {
@@ -2175,10 +2127,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess3_After_ExecuteService_return = true;
-
-               
-                return PreProcess3_After_ExecuteService_return;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2192,10 +2141,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess3_After_ExecuteService_return = true;
-
-             
-                return PreProcess3_After_ExecuteService_return;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2211,10 +2157,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess3_End_return = true;
-
-             
-                return PreProcess3_End_return;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2228,10 +2171,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess3_End_return = true;
-
-              
-                return PreProcess3_End_return;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2245,10 +2185,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess3_ErrHdlr_return = true;
-
-              
-                return PreProcess3_ErrHdlr_return;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2261,10 +2198,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool PreProcess3_ErrHdlr_return = true;
-
-             
-                return PreProcess3_ErrHdlr_return;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2663,9 +2597,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool ExecuteService_Start_return = true;
-                
-                return ExecuteService_Start_return;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2681,10 +2613,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool ExecuteService_End_return = true;
-                
-
-                return ExecuteService_End_return;
+                return true;
             }
             catch (Exception ex)
             {
@@ -2701,9 +2630,7 @@ namespace mpmodmp_
         {
             try
             {
-                bool ExecuteService_ErrHdlr_return = true;
-               
-                return ExecuteService_ErrHdlr_return;
+                return true;
             }
             catch (Exception exx)
             {

@@ -43,9 +43,7 @@ namespace mpmodmp_ {
         {
             try
             {
-                string sValue = "";
-
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -818,8 +816,7 @@ namespace mpmodmp_ {
 
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -835,8 +832,7 @@ namespace mpmodmp_ {
 
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -850,8 +846,7 @@ namespace mpmodmp_ {
 
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -867,8 +862,7 @@ namespace mpmodmp_ {
 
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -885,8 +879,7 @@ namespace mpmodmp_ {
 
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -902,8 +895,7 @@ namespace mpmodmp_ {
 
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
