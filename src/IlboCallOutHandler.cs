@@ -3482,7 +3482,7 @@ namespace mpmodmp_
                         // in this class passes the same "5".
                         IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
                     }
-                    catch (Exception exx) { }
+                    catch (Exception) { }
 
                 }
         #endregion

@@ -664,7 +664,7 @@ namespace mpmodmp_
                
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 
 
